@@ -28,16 +28,18 @@ namespace BM_Map
                 String logName = parameters.First(p => p.Key == "LOG_FILENAME").Value;
 
                 String[] samLines = File.ReadAllLines(mapName);
+                Func<String, Boolean> isAlignment = l => l.Length > 0 && l[0] != '@';
+                Func<String, String> readName = l => l.Split('\t')[0];
                 int headerLines = samLines.Count(l => l.StartsWith("@"));
-                var alignments = samLines.Where(l => l.Length > 0 && l[0] != '@').ToList();
-                var alignmentsPerRead = alignments.GroupBy(l => l.Split('\t')[0]).ToDictionary(g => g.Key, g => g.Count());
+                var alignments = samLines.Where(isAlignment).ToList();
+                var alignmentsPerRead = alignments.GroupBy(readName).ToDictionary(g => g.Key, g => g.Count());
 
                 using (TextWriter samPlus = new StreamWriter(mapName + "+"))
                     {
                     foreach (String line in samLines)
                         {
-                        if (line.Length > 0 && line[0] != '@')
-                            samPlus.WriteLine(line + "\t" + (1.0 / alignmentsPerRead[line.Split('\t')[0]]).ToString(CultureInfo.InvariantCulture));
+                        if (isAlignment(line))
+                            samPlus.WriteLine(line + "\t" + (1.0 / alignmentsPerRead[readName(line)]).ToString(CultureInfo.InvariantCulture));
                         else
                             samPlus.WriteLine(line);
                         }
