@@ -106,9 +106,14 @@ namespace BM_Map_WindowsForm
             // Same mapping as max: index 0 to 3 stands for 0 to 3 extra mismatches.
             extra = comboBox_extra.SelectedIndex;
 
-            // Convert.ToInt32 throws FormatException on non-numeric text, and the exception leaves
-            // this method before any file is written.
-            flank = Convert.ToInt32(textBox_flanking.Text);
+            // A box that does not hold a number stops the run with a message before any file is
+            // written.
+            if (!Int32.TryParse(textBox_flanking.Text, out flank))
+                {
+                MessageBox.Show("The length of flanking sequence has to be a whole number", BM_MapTitle,
+                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return (false);
+                }
 
             // Indices follow the item order BAYES, PROP, BOTH; any other index leaves output at
             // its previous value.
@@ -139,8 +144,18 @@ namespace BM_Map_WindowsForm
 
             // Parsed with the current culture, so the decimal separator the user types must match
             // the machine's locale.
-            pr = Convert.ToDouble(textBox_pr.Text);
-            total = Convert.ToInt32(textBox_total.Text);
+            if (!Double.TryParse(textBox_pr.Text, out pr))
+                {
+                MessageBox.Show("The polymorphism rate has to be a number", BM_MapTitle,
+                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return (false);
+                }
+            if (!Int32.TryParse(textBox_total.Text, out total))
+                {
+                MessageBox.Show("The total number of iterations for MCMC has to be a whole number", BM_MapTitle,
+                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return (false);
+                }
 
             // The upper limit is checked before burnin is read, so burnin is only compared against
             // an accepted total.
@@ -150,7 +165,12 @@ namespace BM_Map_WindowsForm
                     MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return (false);
                 }
-            burnin = Convert.ToInt32(textBox_burnin.Text);
+            if (!Int32.TryParse(textBox_burnin.Text, out burnin))
+                {
+                MessageBox.Show("Burnin has to be a whole number", BM_MapTitle,
+                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return (false);
+                }
             // Burnin must leave at least one iteration: total 1000 with burnin 200 keeps 800.
             if (burnin >= total)
                 {

@@ -118,6 +118,11 @@ namespace BM_Map_WindowsForm.Tests
             Assert.False(File.Exists(Path.Combine(folder, "InputFile.txt")));
 
             form.Controls["textBox_sam"].Text = "test.sam";
+            form.Controls["textBox_flanking"].Text = "";
+            Assert.Equal("The length of flanking sequence has to be a whole number", ClickRun());
+            Assert.False(File.Exists(Path.Combine(folder, "InputFile.txt")));
+
+            form.Controls["textBox_flanking"].Text = "0";
             form.Controls["textBox_total"].Text = "2001";
             Assert.StartsWith("The total number of iterations for MCMC is too large", ClickRun());
             Assert.False(File.Exists(Path.Combine(folder, "InputFile.txt")));
