@@ -100,6 +100,7 @@ namespace BM_Map_WindowsForm
             // 
             // comboBox_max
             // 
+            this.comboBox_max.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_max.FormattingEnabled = true;
             this.comboBox_max.Items.AddRange(new object[] {
             "0",
@@ -124,6 +125,7 @@ namespace BM_Map_WindowsForm
             // 
             // comboBox_extra
             // 
+            this.comboBox_extra.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_extra.FormattingEnabled = true;
             this.comboBox_extra.Items.AddRange(new object[] {
             "0",
@@ -221,6 +223,7 @@ namespace BM_Map_WindowsForm
             // 
             // comboBox_output
             // 
+            this.comboBox_output.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_output.FormattingEnabled = true;
             this.comboBox_output.Items.AddRange(new object[] {
             "BAYES",
@@ -234,6 +237,7 @@ namespace BM_Map_WindowsForm
             // 
             // comboBox_strand
             // 
+            this.comboBox_strand.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_strand.FormattingEnabled = true;
             this.comboBox_strand.Items.AddRange(new object[] {
             "ON",
@@ -246,6 +250,7 @@ namespace BM_Map_WindowsForm
             // 
             // comboBox_threads
             // 
+            this.comboBox_threads.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_threads.FormattingEnabled = true;
             this.comboBox_threads.Items.AddRange(new object[] {
             "1",

@@ -39,6 +39,18 @@ namespace BM_Map_WindowsForm.Tests
             }
 
         /// <summary>
+        /// Sends the key to the named control as the keyboard does when the user types it there.
+        /// </summary>
+        void Type (String name, Char key)
+            {
+            Control control = form.Controls[name];
+            MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            // WM_KEYDOWN, then WM_CHAR
+            foreach (int message in new[] { 0x0100, 0x0102 })
+                wndProc.Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)key, IntPtr.Zero) });
+            }
+
+        /// <summary>
         /// Clicks Run and returns the text of the message box it shows, closing the box; null when
         /// none shows.
         /// </summary>
@@ -81,6 +93,7 @@ namespace BM_Map_WindowsForm.Tests
         public void RunWritesTheParametersAndStartsTheConsoleProgram ()
             {
             AddConsoleProgram();
+            Type("comboBox_max", '3');
             form.Controls["comboBox_output"].Text = "PROP";
             form.Controls["comboBox_strand"].Text = "ON";
             form.Controls["comboBox_threads"].Text = "6";
@@ -91,7 +104,7 @@ namespace BM_Map_WindowsForm.Tests
             Assert.Equal(new[] {
                 "MAP_FILENAME = test.sam",
                 "LOG_FILENAME = BM_Map.log",
-                "MAX_NUM_MISMATCHES_FOR_TOP_HITS = 2",
+                "MAX_NUM_MISMATCHES_FOR_TOP_HITS = 3",
                 "EXTRA_NUM_MISMATCHES_FOR_ADDITIONAL_HITS = 2",
                 "SEQ_FLANKING_VALUE = 0",
                 "PROB_OUTPUT = PROP",
