@@ -248,6 +248,7 @@ namespace BM_Map_WindowsForm
             // during the run.
             pBM_Map.WaitForExit();
             int exitCode = pBM_Map.ExitCode;
+            pBM_Map.Dispose();
 
 
             // The message is shown whatever the exit code is.
