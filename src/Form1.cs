@@ -250,8 +250,13 @@ namespace BM_Map_WindowsForm
             int exitCode = pBM_Map.ExitCode;
             pBM_Map.Dispose();
 
-
-            // The message is shown whatever the exit code is.
+            // A console program that ends with an error is not reported as complete.
+            if (exitCode != 0)
+                {
+                MessageBox.Show(bm_mapProgramName + " stopped with exit code " + exitCode + ".", BM_MapTitle,
+                    MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+                }
             MessageBox.Show("The calculations are complete.\n"
                 + " Please refer to the output sam+ file and log file for more information.", BM_MapTitle, MessageBoxButtons.OK,
                 MessageBoxIcon.Information);

@@ -117,6 +117,10 @@ namespace BM_Map_WindowsForm.Tests
                 "PART_TO_RUN = 1" }, File.ReadAllLines(Path.Combine(folder, "InputFile.txt")));
             Assert.True(File.Exists(Path.Combine(folder, "BM_Map.log")));
             Assert.True(File.Exists(Path.Combine(folder, "test.sam+")));
+
+            // The stand-in cannot write a log into a folder that does not exist.
+            form.Controls["textBox_log"].Text = Path.Combine("missing", "BM_Map.log");
+            Assert.Equal("BM_Map.exe stopped with exit code 1.", ClickRun());
             }
 
         [Fact]
