@@ -48,7 +48,7 @@ namespace BM_Map_WindowsForm
         /// Read once when the form is built; the parameter file and the console program are both
         /// resolved against this folder.
         /// </summary>
-        String pathToOurEXE = Directory.GetCurrentDirectory();
+        String currentFolder = Directory.GetCurrentDirectory();
 
         public Form1()
             {
@@ -81,9 +81,9 @@ namespace BM_Map_WindowsForm
             // The executable's file name is used as the caption of every message box.
             FileInfo fileinfo = new FileInfo(Application.ExecutablePath);
             String BM_MapTitle = fileinfo.Name;
-            String strPCErr = Path.Combine(pathToOurEXE, bm_mapProgramName) + " does not exist.";
+            String strPCErr = Path.Combine(currentFolder, bm_mapProgramName) + " does not exist.";
 
-            if (!File.Exists(Path.Combine(pathToOurEXE, bm_mapProgramName)))
+            if (!File.Exists(Path.Combine(currentFolder, bm_mapProgramName)))
                 {
                 MessageBox.Show(strPCErr, BM_MapTitle, MessageBoxButtons.OK,
                     MessageBoxIcon.Stop);
@@ -179,7 +179,7 @@ namespace BM_Map_WindowsForm
                 return (false);
                 }
             // Output the parameters to an input file that can be read by the console program.
-            TextWriter tw = new StreamWriter(Path.Combine(pathToOurEXE, sInputFilename ));
+            TextWriter tw = new StreamWriter(Path.Combine(currentFolder, sInputFilename ));
 
             tw.WriteLine("MAP_FILENAME = " + fileName);
             tw.WriteLine("LOG_FILENAME = " + logName);
@@ -219,7 +219,7 @@ namespace BM_Map_WindowsForm
 
             // Recomputed from the same folder and name captureInput wrote to, so this check
             // confirms the file was created.
-            String BM_MapPath = Path.Combine(pathToOurEXE, sInputFilename);
+            String BM_MapPath = Path.Combine(currentFolder, sInputFilename);
 
             if (!File.Exists(BM_MapPath))
                 {
@@ -233,11 +233,11 @@ namespace BM_Map_WindowsForm
             Process pBM_Map = new Process();
 
 
-            pBM_Map.StartInfo.FileName = Path.Combine(pathToOurEXE, bm_mapProgramName);
+            pBM_Map.StartInfo.FileName = Path.Combine(currentFolder, bm_mapProgramName);
             pBM_Map.StartInfo.Arguments = arguments;
             // The working directory is set so that relative file names in the parameter file
             // resolve against this folder.
-            pBM_Map.StartInfo.WorkingDirectory = pathToOurEXE;
+            pBM_Map.StartInfo.WorkingDirectory = currentFolder;
 
             pBM_Map.StartInfo.UseShellExecute = true;
 
