@@ -219,17 +219,17 @@ namespace BM_Map_WindowsForm
 
             // Recomputed from the same folder and name captureInput wrote to, so this check
             // confirms the file was created.
-            String BM_MapPath = Path.Combine(currentFolder, sInputFilename);
+            String inputFilePath = Path.Combine(currentFolder, sInputFilename);
 
-            if (!File.Exists(BM_MapPath))
+            if (!File.Exists(inputFilePath))
                 {
-                MessageBox.Show(BM_MapPath + " does not exist.", "BM-Map",
+                MessageBox.Show(inputFilePath + " does not exist.", "BM-Map",
                     MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
                 }
 
             // Create an argument based on paramters file. The program looks for this.
-            String arguments = "\"" + BM_MapPath + "\"";
+            String arguments = "\"" + inputFilePath + "\"";
             Process pBM_Map = new Process();
 
 
