@@ -79,13 +79,11 @@ namespace BM_Map_WindowsForm
         private Boolean captureInput()
             {
             // The executable's file name is used as the caption of every message box.
-            FileInfo fileinfo = new FileInfo(Application.ExecutablePath);
-            String BM_MapTitle = fileinfo.Name;
-            String strPCErr = Path.Combine(currentFolder, bm_mapProgramName) + " does not exist.";
+            String BM_MapTitle = new FileInfo(Application.ExecutablePath).Name;
 
             if (!File.Exists(Path.Combine(currentFolder, bm_mapProgramName)))
                 {
-                MessageBox.Show(strPCErr, BM_MapTitle, MessageBoxButtons.OK,
+                MessageBox.Show(Path.Combine(currentFolder, bm_mapProgramName) + " does not exist.", BM_MapTitle, MessageBoxButtons.OK,
                     MessageBoxIcon.Stop);
                 return (false);
                 }
@@ -214,8 +212,7 @@ namespace BM_Map_WindowsForm
             if (captureInput() == false)
                 return;
             // Gather our current information
-            FileInfo fileinfo = new FileInfo(Application.ExecutablePath);
-            String BM_MapTitle = fileinfo.Name;
+            String BM_MapTitle = new FileInfo(Application.ExecutablePath).Name;
 
             // Recomputed from the same folder and name captureInput wrote to, so this check
             // confirms the file was created.
